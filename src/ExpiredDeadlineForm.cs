@@ -45,6 +45,8 @@ namespace DeadlineMonitoringTray
                 debitManagementTableAdapter.Connection = workConnection;
                 partnerTodoBrowserTableAdapter.Connection = workConnection;
                 registrarTaskTableAdapter.Connection = workConnection;
+                commitmentTodoTableAdapter.Connection = workConnection;
+                salesTodoTableAdapter.Connection = workConnection;
             }
             
             checkTable = new CheckTable();

@@ -102,6 +102,14 @@ namespace DeadlineMonitoringTray
 
             trayMenu.MenuItems.Add("-");
 
+            MenuItem logItem = new MenuItem("Hibanapló", new EventHandler(OpenLogBackupTray_Click));
+            trayMenu.MenuItems.Add(logItem);
+
+            MenuItem deleteLogItem = new MenuItem("Hibanapló törlése", new EventHandler(DeleteLogBackupTray_Click));
+            trayMenu.MenuItems.Add(deleteLogItem);
+
+            trayMenu.MenuItems.Add("-");
+
             MenuItem aboutItem = new MenuItem("Névjegy", new EventHandler(About_Click));
             trayMenu.MenuItems.Add(aboutItem);
 

@@ -1,0 +1,39 @@
+-- The tables that DeadlineMonitoringTray reads, in their plainest form: one table per module as
+-- CheckTable names it, and the contract module's other deadline kinds. Each deadline item has its
+-- owner (UserId) and a done flag (IsDone); only open items are counted.
+CREATE TABLE [dbo].[ContoUser] (Id INT NOT NULL PRIMARY KEY, FullName NVARCHAR(100) NULL);
+
+CREATE TABLE [dbo].[Contract] (Id INT NOT NULL PRIMARY KEY, DeadLine DATETIME NULL, VoucherNum NVARCHAR(50) NULL,
+    Name NVARCHAR(200) NULL, Subject NVARCHAR(200) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[ContractTodo] (Id INT NOT NULL PRIMARY KEY, ContractId INT NULL, DeadLine DATETIME NULL,
+    VoucherNum NVARCHAR(50) NULL, ContactName NVARCHAR(100) NULL, Note NVARCHAR(1000) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[ContractLicensing] (Id INT NOT NULL PRIMARY KEY, ContractId INT NULL, ContractFileId INT NULL,
+    DeadLine DATETIME NULL, VoucherNum NVARCHAR(50) NULL, ContactName NVARCHAR(100) NULL, IsExpired BIT NULL,
+    UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[ContractInvoicing] (Id INT NOT NULL PRIMARY KEY, ContractId INT NULL, DueDate DATETIME NULL,
+    VoucherNum NVARCHAR(50) NULL, Name NVARCHAR(200) NULL, Subject NVARCHAR(200) NULL, PartnerName NVARCHAR(200) NULL,
+    UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[XTask] (Id INT NOT NULL PRIMARY KEY, EndDateTime DATETIME NULL, TaskName NVARCHAR(200) NULL,
+    Description NVARCHAR(1000) NULL, Note NVARCHAR(1000) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[DebitManagement] (Id INT NOT NULL PRIMARY KEY, EventDate DATETIME NULL, Identifier NVARCHAR(50) NULL,
+    EventName NVARCHAR(200) NULL, PartnerName NVARCHAR(200) NULL, RemainAmount DECIMAL(18,2) NULL,
+    Description NVARCHAR(1000) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[PartnerEvent] (Id INT NOT NULL PRIMARY KEY, PartnerId INT NULL, DeadLine DATETIME NULL,
+    Name NVARCHAR(200) NULL, Todo NVARCHAR(200) NULL, Note NVARCHAR(1000) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[RegistrarTask] (Id INT NOT NULL PRIMARY KEY, DeadLine DATETIME NULL, ReferNr NVARCHAR(50) NULL,
+    TaskDescription NVARCHAR(1000) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[Vehicle] (Id INT NOT NULL PRIMARY KEY, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[Commitment] (Id INT NOT NULL PRIMARY KEY, DeadLine DATETIME NULL, VoucherNum NVARCHAR(50) NULL,
+    Name NVARCHAR(200) NULL, Note NVARCHAR(1000) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
+
+CREATE TABLE [dbo].[Sales] (Id INT NOT NULL PRIMARY KEY, DeadLine DATETIME NULL, VoucherNum NVARCHAR(50) NULL,
+    Name NVARCHAR(200) NULL, Note NVARCHAR(1000) NULL, UserId INT NOT NULL, IsDone BIT NOT NULL DEFAULT 0);
