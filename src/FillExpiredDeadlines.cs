@@ -262,14 +262,12 @@ namespace DeadlineMonitoringTray
                     string xml = sr.ReadToEnd();
                     sr.Close();
 
-                    // Drops the default row first so the file's first row becomes row 0 below.
-                    settingsDataSet.Settings.Clear();
-
                     Cobra.Util.PluginParam.ReadXml(settingsDataSet, xml);
-                    // If the file holds no rows, the default row was already cleared and is no
-                    // longer in the table, but it is still returned.
-                    if (settingsDataSet.Settings.Rows.Count > 0)
+                    // The file's first row replaces the default row; a broken file or one without
+                    // rows leaves the default row in the table, and it is returned.
+                    if (settingsDataSet.Settings.Rows.Count > 1)
                     {
+                        settingsDataSet.Settings.RemoveSettingsRow(row);
                         row = (SettingParamDataSet.SettingsRow)settingsDataSet.Settings.Rows[0];
                     }
                 }
