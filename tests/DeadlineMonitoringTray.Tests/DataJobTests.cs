@@ -86,7 +86,7 @@ namespace DeadlineMonitoringTray.Tests
             FormDriver.WaitFor(() => Summary(list).Count == Kinds.Count);
             Assert.Equal(1, Summary(list)[19]);
             list.Close();
-            mainForm.Dispose();
+            FormDriver.ClickTrayMenu(mainForm, "Kilépés");
         }
 
         [Fact]

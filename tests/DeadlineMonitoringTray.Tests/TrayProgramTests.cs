@@ -34,7 +34,7 @@ namespace DeadlineMonitoringTray.Tests
             Assert.False(mainForm.ShowInTaskbar);
             Assert.Equal(new[] { "Megnyitás", "-", "Beállítások", "-", "Hibanapló", "Hibanapló törlése", "-", "Névjegy", "-", "Kilépés" },
                          trayIcon.ContextMenu.MenuItems.Cast<MenuItem>().Select(i => i.Text));
-            mainForm.Dispose();
+            FormDriver.ClickTrayMenu(mainForm, "Kilépés");
         }
 
         [Fact]
@@ -78,7 +78,8 @@ namespace DeadlineMonitoringTray.Tests
         public void About_ShowsTheProgramsNameAndVersion()
         {
             string shown = null;
-            FormDriver.WhileModal<About>(() => FormDriver.ClickTrayMenu(new MainForm(), "Névjegy"), about =>
+            MainForm mainForm = new MainForm();
+            FormDriver.WhileModal<About>(() => FormDriver.ClickTrayMenu(mainForm, "Névjegy"), about =>
             {
                 shown = string.Join(" ", AllControls(about).OfType<Label>().Select(l => l.Text));
                 ((Button)about.CancelButton).PerformClick();
@@ -86,6 +87,7 @@ namespace DeadlineMonitoringTray.Tests
 
             Assert.Contains("DeadlineMonitoringTray", shown);
             Assert.Contains(typeof(About).Assembly.GetName().Version.ToString(), shown);
+            FormDriver.ClickTrayMenu(mainForm, "Kilépés");
         }
 
         [Fact]
@@ -109,7 +111,7 @@ namespace DeadlineMonitoringTray.Tests
             var texts = FormDriver.AnswerMessageBoxes(() => FormDriver.ClickTrayMenu(mainForm, "Hibanapló törlése"), DialogResult.Yes);
             Assert.False(File.Exists(CApplicationContext.LogFileName));
             Assert.Equal(2, texts.Count);
-            mainForm.Dispose();
+            FormDriver.ClickTrayMenu(mainForm, "Kilépés");
         }
 
         private static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
