@@ -13,11 +13,11 @@ namespace Lorlalia.Login
         {
             using (Form form = new Form())
             {
-                NumericUpDown idEdit = new NumericUpDown { Left = 140, Top = 12, Width = 80, Maximum = int.MaxValue };
+                NumericUpDown idEdit = new NumericUpDown { Left = 150, Top = 12, Width = 80, Maximum = int.MaxValue };
                 Button okButton = new Button { Text = "OK", Left = 64, Top = 44, DialogResult = DialogResult.OK };
                 Button cancelButton = new Button { Text = "Mégse", Left = 145, Top = 44, DialogResult = DialogResult.Cancel };
                 form.Text = "Bejelentkezés [" + server + " / " + catalog + "]";
-                form.ClientSize = new System.Drawing.Size(240, 80);
+                form.ClientSize = new System.Drawing.Size(250, 80);
                 form.FormBorderStyle = FormBorderStyle.FixedDialog;
                 form.StartPosition = FormStartPosition.CenterScreen;
                 form.AcceptButton = okButton;
