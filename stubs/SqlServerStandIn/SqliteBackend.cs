@@ -71,7 +71,6 @@ namespace SqlServerStandIn
         };
         private static readonly int[] TypeSizes = { 4, 1, 17, 8, 8, 8000 };
 
-        private static readonly Regex GoLine = new Regex(@"^[ \t]*GO[ \t]*\r?$", RegexOptions.Multiline | RegexOptions.IgnoreCase);
         private static readonly Regex TypeArgs = new Regex(@"\(\s*(\d+|MAX)\s*(?:,\s*(\d+)\s*)?\)");
         private static readonly Regex Keyword = new Regex(@"\A(?:\s|--[^\n]*|/\*[\s\S]*?(?:\*/|\z))*([A-Za-z]*)");
 
@@ -105,12 +104,7 @@ namespace SqlServerStandIn
             {
                 Group keyword = Keyword.Match(statement).Groups[1];
                 string word = keyword.Value.ToUpperInvariant();
-                if (word == "SET")
-                {
-                    // SET options (NOCOUNT, FMTONLY, ...) mean nothing to SQLite.
-                    results.Add(new StatementResult());
-                }
-                else if (keyword.Index < statement.Length)
+                if (keyword.Index < statement.Length)
                 {
                     try
                     {
@@ -318,12 +312,11 @@ namespace SqlServerStandIn
         }
 
         /// <summary>
-        /// Splits a batch at semicolons and GO lines outside literals, quoted names and comments,
+        /// Splits a batch at semicolons outside literals, quoted names and comments,
         /// and turns N'...' literals into '...'.
         /// </summary>
         public static List<string> SplitStatements(string sql)
         {
-            sql = GoLine.Replace(sql, ";");
             var statements = new List<string>();
             var current = new StringBuilder();
             int i = 0;

@@ -2,7 +2,7 @@
 // the server side of TDS 7.4 (no TLS) for Mono's managed System.Data.SqlClient to log in, run
 // SQL batches and sp_executesql calls, and read typed result sets. It is not a real SQL Server:
 // every catalog is a SQLite file <data>/<catalog>.db and each statement goes to SQLite through
-// Mono.Data.Sqlite, with only N'...' literals, GO lines and SET statements adapted.
+// Mono.Data.Sqlite, with only N'...' literals adapted.
 using System;
 using System.Collections.Generic;
 using System.IO;
