@@ -7,13 +7,13 @@ namespace Lorlalia.Login
     public class CheckUser
     {
         /// <summary>
-        /// Returns the id that the user typed, or 0 when the dialog is cancelled.
+        /// Returns the id that the user typed, or 0 when the dialog is cancelled or the text is not a positive whole number.
         /// </summary>
         public int Check(string server, string catalog)
         {
             using (Form form = new Form())
             {
-                NumericUpDown idEdit = new NumericUpDown { Left = 150, Top = 12, Width = 80, Maximum = int.MaxValue };
+                TextBox idEdit = new TextBox { Left = 150, Top = 12, Width = 80 };
                 Button okButton = new Button { Text = "OK", Left = 64, Top = 44, DialogResult = DialogResult.OK };
                 Button cancelButton = new Button { Text = "Mégse", Left = 145, Top = 44, DialogResult = DialogResult.Cancel };
                 form.Text = "Bejelentkezés [" + server + " / " + catalog + "]";
@@ -25,7 +25,8 @@ namespace Lorlalia.Login
                 form.Controls.Add(new Label { Text = "Felhasználó azonosító:", Left = 12, Top = 15, AutoSize = true });
                 form.Controls.AddRange(new Control[] { idEdit, okButton, cancelButton });
 
-                return form.ShowDialog() == DialogResult.OK ? (int)idEdit.Value : 0;
+                int id;
+                return form.ShowDialog() == DialogResult.OK && int.TryParse(idEdit.Text, out id) && id > 0 ? id : 0;
             }
         }
     }

@@ -194,7 +194,7 @@ namespace DeadlineMonitoringTray.Tests
             RadioButton selectedUser = FormDriver.Get<RadioButton>(settings, "SelectedUserRadioBtn");
             FormDriver.WhileModal<Form>(() => selectedUser.Checked = true, signIn =>
             {
-                signIn.Controls.OfType<NumericUpDown>().Single().Value = 7;
+                signIn.Controls.OfType<TextBox>().Single().Text = "7";
                 ((Button)signIn.AcceptButton).PerformClick();
             }, "Bejelentkezés");
             Assert.Equal("Kovács Anna", selectedUser.Text);
