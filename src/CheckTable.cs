@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Data.SqlClient;
 
@@ -6,11 +7,11 @@ namespace DeadlineMonitoringTray
     /// <summary>
     /// Motor táblák meglétének vizsgálata
     /// </summary>
-    public class CheckTable
+    public class CheckTable : IDisposable
     {
         /// <summary>
-        /// One connection is opened in the constructor and shared by every Is... check; it is never
-        /// closed in this class.
+        /// One connection is opened in the constructor and shared by every Is... check; Dispose
+        /// closes it.
         /// </summary>
         SqlConnection workConnection = null;
         /// <summary>
@@ -35,6 +36,11 @@ namespace DeadlineMonitoringTray
             // labor adatbázis megnyitása
             workConnection.Open();
         }   // CheckTable
+
+        public void Dispose()
+        {
+            if (workConnection != null) workConnection.Dispose();
+        }
 
         /// <summary>
         /// Each check runs SELECT Id on one table and returns true only if it executes without

@@ -10,6 +10,7 @@ namespace DeadlineMonitoringTray
             {
                 components.Dispose();
             }
+            if (disposing && checkTable != null) checkTable.Dispose();
             base.Dispose(disposing);
         }
 

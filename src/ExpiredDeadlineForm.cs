@@ -159,12 +159,13 @@ namespace DeadlineMonitoringTray
         private void willExpiredRadioBtn_CheckedChanged(object sender, EventArgs e)
         {
             // Switching to "expiring" resets the calendar to today. This raises DateChanged only
-            // if the date actually changes, so Refill is not guaranteed to run here.
+            // if the date actually changes, so the grid is filled again here for either mode.
             if (willExpiredRadioBtn.Checked)
             {
                 monthCalendar.SelectionStart = DateTime.Today;
                 monthCalendar.SelectionEnd = DateTime.Today;
             }
+            Refill();
         }
 
         private void startProgramBtn_Click(object sender, EventArgs e)

@@ -40,7 +40,7 @@ namespace DeadlineMonitoringTray
         /// </summary>
         SqlConnection workConnection = null;
 
-        CheckTable checkTable = new CheckTable();
+        CheckTable checkTable = null;
         ExpiredDeadlineFormDataSet.ExpiredDeadlinesRow edRow = null;
 
         SettingParamDataSet settingsDataSet = new SettingParamDataSet();
@@ -90,6 +90,8 @@ namespace DeadlineMonitoringTray
 
             // Clears the merged table so repeated calls do not pile up rows from earlier runs.
             expiredDeadlineFormDataSet.ExpiredDeadlines.Clear();
+            // Each Fill checks the modules over its own connection and closes it when done.
+            checkTable = new CheckTable();
 
             // Each module is queried only when CheckTable reports it enabled; a disabled module
             // adds no rows.
@@ -179,6 +181,23 @@ namespace DeadlineMonitoringTray
                 }
             }
 
+            if (checkTable.IsVechicle())
+            {
+                expiredVechicleTableAdapter.Fill(expiredDeadlineFormDataSet.ExpiredVechicle, pUserId, pWillExpire, pCalendarDate, pExpireDate);
+
+                foreach (ExpiredDeadlineFormDataSet.ExpiredVechicleRow row in expiredDeadlineFormDataSet.ExpiredVechicle.Rows)
+                {
+                    edRow = expiredDeadlineFormDataSet.ExpiredDeadlines.NewExpiredDeadlinesRow();
+                    edRow.Nr = row.Nr;
+                    edRow.Program = row.Program;
+                    edRow.Name = row.Name;
+                    edRow.Expired = row.Expired;
+                    edRow.DeadlineType = row.DeadlineType;
+                    edRow.Status = row.Status;
+                    expiredDeadlineFormDataSet.ExpiredDeadlines.AddExpiredDeadlinesRow(edRow);
+                }
+            }
+
             if (checkTable.IsSales())
             {
                 expiredSalesTableAdapter.Fill(expiredDeadlineFormDataSet.ExpiredSales, pUserId, pWillExpire, pCalendarDate, pExpireDate);
@@ -212,7 +231,7 @@ namespace DeadlineMonitoringTray
                     expiredDeadlineFormDataSet.ExpiredDeadlines.AddExpiredDeadlinesRow(edRow);
                 }
             }
-
+            checkTable.Dispose();
 
             // Expired holds a count per row, so the total is a sum and not a row count: two rows
             // with Expired 3 and 2 give 5.

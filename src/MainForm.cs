@@ -216,7 +216,7 @@ namespace DeadlineMonitoringTray
                 else
                 {
                     File.Create(CApplicationContext.LogFileName).Close();
-                    File.WriteAllText(CApplicationContext.LogFileName, "Hibanapló indítása: " + DateTime.Today.ToShortDateString());
+                    File.WriteAllText(CApplicationContext.LogFileName, logText = "Hibanapló indítása: " + DateTime.Today.ToShortDateString());
                 }
 
                 // Adds a blank line between entries, but only when the file already had content.

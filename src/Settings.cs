@@ -187,6 +187,11 @@ namespace DeadlineMonitoringTray
       else
         row.UserName = SelectedUserRadioBtn.Text;
 
+      // The connection is tested before the file is written, so a failed test leaves the saved
+      // server and catalog on disk while the dialog reports an error.
+      if (!ConnectionTest(false))
+        throw new Exception("Hibás adatbázis azonosítás!");
+
       //Letároljuk az xml fileban
       String path = System.IO.Path.GetDirectoryName(Application.ExecutablePath) + @"\Settings.xml";
 
@@ -204,11 +209,6 @@ namespace DeadlineMonitoringTray
       {
         throw new Exception("Adatmentési hiba!", ex);
       }
-
-      // The XML file is written before the connection test, so a failed test still leaves the new
-      // server and catalog on disk while the dialog reports an error.
-      if (!ConnectionTest(false))
-        throw new Exception("Hibás adatbázis azonosítás!");
     }
 
     protected override void AcceptChanges()
@@ -248,6 +248,7 @@ namespace DeadlineMonitoringTray
       // ClearBeforeFill is set on the adapter, so each call replaces earlier results and only the
       // row for the current user id remains.
       contoUserTableAdapter.Fill(settingDataSet.ContoUser, row.UserId);
+      Conn.Close();
 
       if (settingDataSet.ContoUser.Rows.Count > 0)
       {
@@ -290,6 +291,7 @@ namespace DeadlineMonitoringTray
 
         conn.ConnectionString = Build.ConnectionString;
         conn.Open();
+        conn.Close();
 
         if (pIsMessage)
           CMessageBox.Success(this, "Adatbázis azonosítás sikeres!");

@@ -170,11 +170,16 @@ namespace DeadlineMonitoringTray.ExpiredDeadlineFormDataSetTableAdapters
         }
     }
 
-    /// <summary>
-    /// The vehicle module's summary: the program hands it a connection but reads nothing with it.
-    /// </summary>
-    public class ExpiredVechicleTableAdapter : SqlTableAdapter
+    public class ExpiredVechicleTableAdapter : DeadlineTableAdapter
     {
+        public ExpiredVechicleTableAdapter()
+            : base(Summary(1, "Gépjármű kezelő", "Gépjármű szerviz határidő", 91, "Vehicle", "ServiceDate")
+                   + " UNION ALL " + Summary(2, "Gépjármű kezelő", "Gépjármű műszaki vizsgálat határidő", 92, "Vehicle", "InspectionDate")
+                   + " UNION ALL " + Summary(3, "Gépjármű kezelő", "Gépjármű biztosítás határidő", 93, "Vehicle", "InsuranceDate")
+                   + " UNION ALL " + Summary(4, "Gépjármű kezelő", "Gépjármű matrica határidő", 94, "Vehicle", "VignetteDate")
+                   + " ORDER BY Nr")
+        {
+        }
     }
 
     public class ContractTableAdapter : DeadlineTableAdapter

@@ -72,19 +72,20 @@ namespace DeadlineMonitoringTray.Tests
             StandInDatabase.AddItem("Contract", 1, Yesterday);
             StandInDatabase.AddItem("Sales", 1, Yesterday.AddDays(-3), 2);
             StandInDatabase.AddItem("XTask", 1, DateTime.Today.AddDays(2));
+            StandInDatabase.AddItem("Vehicle", 1, Yesterday);
 
             MainForm mainForm = new MainForm();
             mainForm.Show();
             NotifyIcon trayIcon = FormDriver.Get<NotifyIcon>(mainForm, "trayIcon");
             FormDriver.WaitFor(() => trayIcon.Text != "Nincs lejárt szerződés határidő", 20000);
 
-            Assert.Equal("Programrendszerhez 2 lejárt határidő tartozik!", trayIcon.Text);
-            Assert.Equal("Programrendszerhez 2 lejárt határidő tartozik!", trayIcon.BalloonTipTitle);
+            Assert.Equal("Programrendszerhez 3 lejárt határidő tartozik!", trayIcon.Text);
+            Assert.Equal("Programrendszerhez 3 lejárt határidő tartozik!", trayIcon.BalloonTipTitle);
 
             FormDriver.Call(mainForm, "TrayIcon_BalloonTipClicked", trayIcon, EventArgs.Empty);
             ExpiredDeadlineForm list = Application.OpenForms.OfType<ExpiredDeadlineForm>().Single();
-            FormDriver.WaitFor(() => Summary(list).Count == Kinds.Count);
-            Assert.Equal(1, Summary(list)[19]);
+            FormDriver.WaitFor(() => Summary(list).Count == Kinds.Count + 4);
+            Assert.Equal(new[] { 1, 1 }, new[] { Summary(list)[19], Summary(list)[91] });
             list.Close();
             FormDriver.ClickTrayMenu(mainForm, "Kilépés");
         }
@@ -92,7 +93,7 @@ namespace DeadlineMonitoringTray.Tests
         [Fact]
         public void DeadlinesWindow_SummarisesEachKind_ForTheDayAndTheDaysAfterIt()
         {
-            string catalog = database.UseNewCatalog(r => r.UserName = "Összes");
+            string catalog = database.UseNewCatalog(r => r.UserName = "Összes", "Vehicle");
             foreach (KeyValuePair<int, string[]> kind in Kinds) StandInDatabase.AddItem(kind.Value[0], 1, Yesterday);
             StandInDatabase.AddItem("Contract", 2, DateTime.Today.AddDays(3));
 
@@ -110,6 +111,7 @@ namespace DeadlineMonitoringTray.Tests
             Assert.Equal(0, Summary(form).Where(k => k.Key != 61).Sum(k => k.Value));
 
             FormDriver.Get<RadioButton>(form, "expiredRadioBtn").Checked = true;
+            Assert.Equal(Kinds.Count, Summary(form).Values.Sum());
             FormDriver.Get<MonthCalendar>(form, "monthCalendar").SetDate(DateTime.Today.AddDays(-2));
             Assert.Equal(0, Summary(form).Values.Sum());
             form.Close();
@@ -118,7 +120,7 @@ namespace DeadlineMonitoringTray.Tests
         [Fact]
         public void DeadlinesWindow_WarnsWhenTheDatabaseHasNoDeadlineModule()
         {
-            database.UseNewCatalog(null, Kinds.Values.Select(k => k[0]).ToArray());
+            database.UseNewCatalog(null, Kinds.Values.Select(k => k[0]).Concat(new[] { "Vehicle" }).ToArray());
             ExpiredDeadlineForm form = null;
 
             List<string> texts = FormDriver.AnswerMessageBoxes(() => form = ShowDeadlinesWindow());
@@ -188,6 +190,7 @@ namespace DeadlineMonitoringTray.Tests
             TextEdit catalogEdit = FormDriver.Get<TextEdit>(settings, "catalogEdit");
 
             Assert.Equal(new[] { "Adatbázis azonosítás sikeres!" }, FormDriver.AnswerMessageBoxes(connectionTestBtn.PerformClick));
+            Assert.Equal(0, database.OpenConnections());
             catalogEdit.Value = "NoSuchCatalog";
             Assert.Equal(new[] { "Hibás adatbázis azonosítás!" }, FormDriver.AnswerMessageBoxes(connectionTestBtn.PerformClick));
 
@@ -198,10 +201,11 @@ namespace DeadlineMonitoringTray.Tests
                 ((Button)signIn.AcceptButton).PerformClick();
             }, "Bejelentkezés");
             Assert.Equal("Kovács Anna", selectedUser.Text);
+            Assert.Equal(0, database.OpenConnections());
 
             Assert.Equal(new[] { "Hibás adatbázis azonosítás!" }, FormDriver.AnswerMessageBoxes(((Button)settings.AcceptButton).PerformClick));
             Assert.False(settings.IsDisposed);
-            Assert.Equal("NoSuchCatalog", LoadSetting.Load(new SettingParamDataSet()).CatalogName);
+            Assert.Equal(catalog, LoadSetting.Load(new SettingParamDataSet()).CatalogName);
 
             catalogEdit.Value = catalog;
             ((Button)settings.AcceptButton).PerformClick();
@@ -224,7 +228,7 @@ namespace DeadlineMonitoringTray.Tests
         [Fact]
         public void Fill_CountsOpenItemsOfTheUserInTheWindow_AndSkipsAMissingModule()
         {
-            database.UseNewCatalog(null, "XTask");
+            database.UseNewCatalog(null, "XTask", "Vehicle");
             DateTime day = new DateTime(2026, 12, 14);
             DateTime calendarDate = day.AddSeconds(86399);
             DateTime expireDate = calendarDate.AddDays(10);
@@ -244,6 +248,7 @@ namespace DeadlineMonitoringTray.Tests
             Assert.Equal(new[] { 2, 1, 1 }, new[] { contractCount(0, true), contractCount(1, true), contractCount(2, true) });
             Assert.DoesNotContain(10, fill.Fill(0, false, calendarDate, expireDate).Rows.Cast<DataRow>().Select(r => (int)r["DeadlineType"]));
             Assert.Equal(Kinds.Count - 1, fill.Fill(0, false, calendarDate, expireDate).Rows.Count);
+            Assert.Equal(0, database.OpenConnections());
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
+using System.Net.NetworkInformation;
 using SqlServerStandIn;
 
 namespace DeadlineMonitoringTray.Tests
@@ -66,8 +67,18 @@ namespace DeadlineMonitoringTray.Tests
         /// </summary>
         public static void AddItem(string table, int id, DateTime deadline, int userId = 1, bool done = false)
         {
-            string deadlineColumn = table == "ContractInvoicing" ? "DueDate" : table == "XTask" ? "EndDateTime" : table == "DebitManagement" ? "EventDate" : "DeadLine";
+            string deadlineColumn = table == "ContractInvoicing" ? "DueDate" : table == "XTask" ? "EndDateTime" : table == "DebitManagement" ? "EventDate" : table == "Vehicle" ? "ServiceDate" : "DeadLine";
             Execute("INSERT INTO [dbo].[" + table + "] (Id, " + deadlineColumn + ", UserId, IsDone) VALUES (@p0, @p1, @p2, @p3)", id, deadline, userId, done);
+        }
+
+        /// <summary>
+        /// The connections to the stand-in that stay open once the idle pooled ones are closed.
+        /// </summary>
+        public int OpenConnections()
+        {
+            SqlConnection.ClearAllPools();
+            return IPGlobalProperties.GetIPGlobalProperties().GetActiveTcpConnections()
+                                     .Count(c => c.RemoteEndPoint.Port == server.Port && c.State == TcpState.Established);
         }
 
         public void Dispose()
