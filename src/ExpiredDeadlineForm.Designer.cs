@@ -161,7 +161,7 @@ namespace DeadlineMonitoringTray
             this.contractLicensingBindingSource = new System.Windows.Forms.BindingSource(this.components);
             this.panel2 = new System.Windows.Forms.Panel();
             this.contractGroupBox = new System.Windows.Forms.GroupBox();
-            this.cöntractBrowser = new Cobra.Custom.CBrowserGrid();
+            this.contractBrowser = new Cobra.Custom.CBrowserGrid();
             this.deadLineDataGridViewTextBoxColumn1 = new Cobra.Custom.DateColumn();
             this.voucherNumDataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.nameDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -249,7 +249,7 @@ namespace DeadlineMonitoringTray
             ((System.ComponentModel.ISupportInitialize)(this.contractLicencingBrowser)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractLicensingBindingSource)).BeginInit();
             this.contractGroupBox.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.cöntractBrowser)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contractBrowser)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractBindingSource)).BeginInit();
             this.contractTodoGroupBox.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.contractTodoBrowser)).BeginInit();
@@ -1500,7 +1500,7 @@ namespace DeadlineMonitoringTray
             // 
             // contractGroupBox
             // 
-            this.contractGroupBox.Controls.Add(this.cöntractBrowser);
+            this.contractGroupBox.Controls.Add(this.contractBrowser);
             this.contractGroupBox.Controls.Add(this.panel3);
             this.contractGroupBox.Dock = System.Windows.Forms.DockStyle.Fill;
             this.contractGroupBox.Location = new System.Drawing.Point(0, 0);
@@ -1511,37 +1511,37 @@ namespace DeadlineMonitoringTray
             this.contractGroupBox.Text = "Szerződés";
             this.contractGroupBox.Visible = false;
             // 
-            // cöntractBrowser
+            // contractBrowser
             // 
             dataGridViewCellStyle25.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(237)))), ((int)(((byte)(232)))), ((int)(((byte)(216)))));
-            this.cöntractBrowser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle25;
-            this.cöntractBrowser.AutoGenerateColumns = false;
-            this.cöntractBrowser.BackgroundColor = System.Drawing.Color.White;
-            this.cöntractBrowser.BorderStyle = System.Windows.Forms.BorderStyle.None;
+            this.contractBrowser.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle25;
+            this.contractBrowser.AutoGenerateColumns = false;
+            this.contractBrowser.BackgroundColor = System.Drawing.Color.White;
+            this.contractBrowser.BorderStyle = System.Windows.Forms.BorderStyle.None;
             dataGridViewCellStyle26.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleLeft;
             dataGridViewCellStyle26.BackColor = System.Drawing.SystemColors.Control;
             dataGridViewCellStyle26.Font = new System.Drawing.Font("Tahoma", 8.25F);
             dataGridViewCellStyle26.ForeColor = System.Drawing.SystemColors.WindowText;
             dataGridViewCellStyle26.SelectionBackColor = System.Drawing.SystemColors.Highlight;
             dataGridViewCellStyle26.SelectionForeColor = System.Drawing.SystemColors.HighlightText;
-            this.cöntractBrowser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle26;
-            this.cöntractBrowser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
-            this.cöntractBrowser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
+            this.contractBrowser.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle26;
+            this.contractBrowser.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
+            this.contractBrowser.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.deadLineDataGridViewTextBoxColumn1,
             this.voucherNumDataGridViewTextBoxColumn1,
             this.nameDataGridViewTextBoxColumn,
             this.subjectDataGridViewTextBoxColumn});
-            this.cöntractBrowser.DataSource = this.contractBindingSource;
-            this.cöntractBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.cöntractBrowser.Location = new System.Drawing.Point(3, 17);
-            this.cöntractBrowser.MultiSelect = false;
-            this.cöntractBrowser.Name = "cöntractBrowser";
-            this.cöntractBrowser.ShowDelete = false;
-            this.cöntractBrowser.ShowInsert = false;
-            this.cöntractBrowser.ShowOpen = false;
-            this.cöntractBrowser.ShowOpenMulti = true;
-            this.cöntractBrowser.Size = new System.Drawing.Size(641, 552);
-            this.cöntractBrowser.TabIndex = 60;
+            this.contractBrowser.DataSource = this.contractBindingSource;
+            this.contractBrowser.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.contractBrowser.Location = new System.Drawing.Point(3, 17);
+            this.contractBrowser.MultiSelect = false;
+            this.contractBrowser.Name = "contractBrowser";
+            this.contractBrowser.ShowDelete = false;
+            this.contractBrowser.ShowInsert = false;
+            this.contractBrowser.ShowOpen = false;
+            this.contractBrowser.ShowOpenMulti = true;
+            this.contractBrowser.Size = new System.Drawing.Size(641, 552);
+            this.contractBrowser.TabIndex = 60;
             // 
             // deadLineDataGridViewTextBoxColumn1
             // 
@@ -1846,7 +1846,7 @@ namespace DeadlineMonitoringTray
             this.MinimumSize = new System.Drawing.Size(263, 94);
             this.Name = "ExpiredDeadlineForm";
             this.Text = "Lejárt/lejáró határidők";
-            this.Load += new System.EventHandler(this.ExpiredContractForm_Load);
+            this.Load += new System.EventHandler(this.ExpiredDeadlineForm_Load);
             this.Shown += new System.EventHandler(this.ExpiredDeadlineForm_Shown);
             this.MainPanel.ResumeLayout(false);
             this.splitContainer1.Panel1.ResumeLayout(false);
@@ -1898,7 +1898,7 @@ namespace DeadlineMonitoringTray
             ((System.ComponentModel.ISupportInitialize)(this.contractLicencingBrowser)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractLicensingBindingSource)).EndInit();
             this.contractGroupBox.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.cöntractBrowser)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.contractBrowser)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.contractBindingSource)).EndInit();
             this.contractTodoGroupBox.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.contractTodoBrowser)).EndInit();
@@ -1961,7 +1961,7 @@ namespace DeadlineMonitoringTray
         private Cobra.Custom.IdentityColumn nrColumn;
         private Cobra.Custom.IdentityColumn deadlineTypeColumn;
         private System.Windows.Forms.GroupBox contractGroupBox;
-        private Cobra.Custom.CBrowserGrid cöntractBrowser;
+        private Cobra.Custom.CBrowserGrid contractBrowser;
         private System.Windows.Forms.Panel panel3;
         private Cobra.Custom.DateColumn deadLineDataGridViewTextBoxColumn1;
         private System.Windows.Forms.DataGridViewTextBoxColumn voucherNumDataGridViewTextBoxColumn1;

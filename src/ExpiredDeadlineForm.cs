@@ -52,7 +52,7 @@ namespace DeadlineMonitoringTray
             checkTable = new CheckTable();
         }
 
-        private void ExpiredContractForm_Load(object sender, EventArgs e)
+        private void ExpiredDeadlineForm_Load(object sender, EventArgs e)
         {
             // The default look-ahead is 10 days. Refill reads this value when the window is shown.
             numericUpDown.Value = 10;
@@ -258,7 +258,7 @@ namespace DeadlineMonitoringTray
                 case 61: //Szerződés határidők
                     contractGroupBox.Visible = true;
                     contractTableAdapter.Fill(expiredDeadlineFormDataSet.Contract, userId, willExpiredRadioBtn.Checked, minValue, maxValue);
-                    cöntractBrowser.ClearSelection();
+                    contractBrowser.ClearSelection();
                     break;
                 case 62: //Szerződés teendők
                     contractTodoGroupBox.Visible = true;
