@@ -38,11 +38,11 @@ namespace DeadlineMonitoringTray
             try
             {
                 // felépítjük a sql connection -be a connection stringet
-                ConnectionConfig conStr = new ConnectionConfig();
-                // Replaces the connection created above; GetConnectionString returns null when the
+                ConnectionConfig connectionConfig = new ConnectionConfig();
+                // Replaces the connection created above; GetConnection returns null when the
                 // server or catalog setting is empty, and Open then throws into the catch, leaving
                 // result false.
-                connection = conStr.GetConnectionString();
+                connection = connectionConfig.GetConnection();
 
                 // labor adatbázis megnyitása
                 connection.Open();

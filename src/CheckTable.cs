@@ -25,9 +25,9 @@ namespace DeadlineMonitoringTray
             workConnection = new SqlConnection();
 
             // felépítjük a sql connection -be a connection stringet
-            ConnectionConfig conStr = new ConnectionConfig();
+            ConnectionConfig connectionConfig = new ConnectionConfig();
             // Null when the server or catalog name in the settings is empty.
-            workConnection = conStr.GetConnectionString();
+            workConnection = connectionConfig.GetConnection();
 
             // Opens only a closed, non-null connection; with a null connection the constructor
             // returns without opening, and the checks then report false.

@@ -15,7 +15,7 @@ namespace DeadlineMonitoringTray
         /// Returns a configured but unopened connection, or null when ServerName or CatalogName is
         /// empty; callers must check for null before Open.
         /// </summary>
-        public SqlConnection GetConnectionString()
+        public SqlConnection GetConnection()
         {
             // Settings are reloaded on every call, so edits to the settings take effect without a
             // restart.
@@ -44,12 +44,12 @@ namespace DeadlineMonitoringTray
             }
 
             return connection;
-        }   // GetConnectionString
+        }   // GetConnection
         #endregion public methods
 
         #region private members
         SettingParamDataSet settingsDataSet = new SettingParamDataSet();
         SettingParamDataSet.SettingsRow settingRow = null;
         #endregion private members
-    }   // ConnecionConfig
+    }   // ConnectionConfig
 }

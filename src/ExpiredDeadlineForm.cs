@@ -28,8 +28,8 @@ namespace DeadlineMonitoringTray
             if (settingRow.ServerName.Length > 0 || settingRow.CatalogName.Length > 0)
             {
                 workConnection = new SqlConnection();
-                ConnectionConfig cnConfig = new ConnectionConfig();
-                workConnection = cnConfig.GetConnectionString();
+                ConnectionConfig connectionConfig = new ConnectionConfig();
+                workConnection = connectionConfig.GetConnection();
 
                 expiredContractTableAdapter.Connection = workConnection;
                 expiredDebitTableAdapter.Connection = workConnection;

@@ -60,10 +60,10 @@ namespace DeadlineMonitoringTray
             if ((settingsRow.ServerName.Length > 0) && (settingsRow.CatalogName.Length > 0))
             {
                 workConnection = new SqlConnection();
-                ConnectionConfig connection = new ConnectionConfig();
+                ConnectionConfig connectionConfig = new ConnectionConfig();
                 // The connection comes from ConnectionConfig, not from the server and catalog
                 // checked above; the names only decide whether to connect at all.
-                workConnection = connection.GetConnectionString();
+                workConnection = connectionConfig.GetConnection();
 
                 // All adapters share this one connection object, so each table is filled over the
                 // same connection in turn.

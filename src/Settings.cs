@@ -238,10 +238,10 @@ namespace DeadlineMonitoringTray
     private String GetUserName()
     {
       SqlConnection Conn = new SqlConnection();
-      ConnectionConfig configFactory = new ConnectionConfig();
+      ConnectionConfig connectionConfig = new ConnectionConfig();
       // The connection comes from ConnectionConfig, not from the values currently typed in the
       // dialog, so the lookup uses the previously configured database.
-      Conn = configFactory.GetConnectionString();
+      Conn = connectionConfig.GetConnection();
       Conn.Open();
 
       contoUserTableAdapter.Connection = Conn;

@@ -53,7 +53,7 @@ namespace DeadlineMonitoringTray.Tests
         /// </summary>
         public static void Execute(string sql, params object[] values)
         {
-            using (SqlConnection connection = new ConnectionConfig().GetConnectionString())
+            using (SqlConnection connection = new ConnectionConfig().GetConnection())
             using (SqlCommand command = new SqlCommand(sql, connection))
             {
                 for (int i = 0; i < values.Length; i++) command.Parameters.AddWithValue("@p" + i, values[i]);
