@@ -33,15 +33,14 @@ namespace DeadlineMonitoringTray
             // Settings row the check returns false before touching the database.
             LoadSettings();
             if (row == null) return false;
-            SqlConnection connection = new SqlConnection();
+            SqlConnection connection = null;
 
             try
             {
                 // felépítjük a sql connection -be a connection stringet
                 ConnectionConfig connectionConfig = new ConnectionConfig();
-                // Replaces the connection created above; GetConnection returns null when the
-                // server or catalog setting is empty, and Open then throws into the catch, leaving
-                // result false.
+                // GetConnection returns null when the server or catalog setting is empty, and Open
+                // then throws into the catch, leaving result false.
                 connection = connectionConfig.GetConnection();
 
                 // labor adatbázis megnyitása
@@ -60,11 +59,10 @@ namespace DeadlineMonitoringTray
                     result = true;
                 }
             }
-            catch (Exception o)
+            catch
             {
                 // Any failure (settings, connection, missing table) is swallowed and reported only
                 // as a false return.
-                string hiba = o.Message;
             }
             finally
             {
@@ -85,9 +83,9 @@ namespace DeadlineMonitoringTray
             if (File.Exists(filename))
             {
                 // Read the file into a string.
-                StreamReader stZip = new StreamReader(filename);
-                String content = stZip.ReadToEnd();
-                stZip.Close();
+                StreamReader sr = new StreamReader(filename);
+                String content = sr.ReadToEnd();
+                sr.Close();
 
                 try
                 {

@@ -22,7 +22,6 @@ namespace DeadlineMonitoringTray
 
         public CheckTable()
         {
-            workConnection = new SqlConnection();
 
             // felépítjük a sql connection -be a connection stringet
             ConnectionConfig connectionConfig = new ConnectionConfig();

@@ -27,7 +27,6 @@ namespace DeadlineMonitoringTray
             // configured; otherwise they keep their designer defaults.
             if (settingRow.ServerName.Length > 0 || settingRow.CatalogName.Length > 0)
             {
-                workConnection = new SqlConnection();
                 ConnectionConfig connectionConfig = new ConnectionConfig();
                 workConnection = connectionConfig.GetConnection();
 

@@ -59,7 +59,6 @@ namespace DeadlineMonitoringTray
             // made and Fill later returns null.
             if ((settingsRow.ServerName.Length > 0) && (settingsRow.CatalogName.Length > 0))
             {
-                workConnection = new SqlConnection();
                 ConnectionConfig connectionConfig = new ConnectionConfig();
                 // The connection comes from ConnectionConfig, not from the server and catalog
                 // checked above; the names only decide whether to connect at all.

@@ -237,11 +237,10 @@ namespace DeadlineMonitoringTray
     //Felhasző nevének megadása
     private String GetUserName()
     {
-      SqlConnection Conn = new SqlConnection();
       ConnectionConfig connectionConfig = new ConnectionConfig();
       // The connection comes from ConnectionConfig, not from the values currently typed in the
       // dialog, so the lookup uses the previously configured database.
-      Conn = connectionConfig.GetConnection();
+      SqlConnection Conn = connectionConfig.GetConnection();
       Conn.Open();
 
       contoUserTableAdapter.Connection = Conn;
