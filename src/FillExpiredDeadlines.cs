@@ -19,9 +19,9 @@ namespace DeadlineMonitoringTray
         /// Holds the total from the most recent Fill; it stays 0 until Fill has run against a
         /// configured connection.
         /// </summary>
-        public int SumExpiredHeadline
+        public int SumExpiredDeadline
         {
-            get{ return mSumExpiredHeadline;}
+            get{ return mSumExpiredDeadline;}
         }
 
         ExpiredDeadlineFormDataSet expiredDeadlineFormDataSet = new ExpiredDeadlineFormDataSet();
@@ -46,7 +46,7 @@ namespace DeadlineMonitoringTray
         SettingParamDataSet settingsDataSet = new SettingParamDataSet();
         SettingParamDataSet.SettingsRow settingsRow = null;
 
-        int mSumExpiredHeadline = 0;
+        int mSumExpiredDeadline = 0;
 
         /// <summary>
         /// Reads Settings.xml on every construction, so a FillExpiredDeadlines built after the
@@ -84,7 +84,7 @@ namespace DeadlineMonitoringTray
         public DataTable Fill(int pUserId, bool pWillExpire, DateTime pCalendarDate, DateTime pExpireDate)
         {
             // Returns null instead of an empty table when unconfigured, and in that case
-            // SumExpiredHeadline keeps its previous value.
+            // SumExpiredDeadline keeps its previous value.
             if (workConnection == null) return null;
 
             // Clears the merged table so repeated calls do not pile up rows from earlier runs.
@@ -234,10 +234,10 @@ namespace DeadlineMonitoringTray
 
             // Expired holds a count per row, so the total is a sum and not a row count: two rows
             // with Expired 3 and 2 give 5.
-            mSumExpiredHeadline = 0;
+            mSumExpiredDeadline = 0;
             foreach (ExpiredDeadlineFormDataSet.ExpiredDeadlinesRow row in expiredDeadlineFormDataSet.ExpiredDeadlines.Rows)
             {
-                mSumExpiredHeadline += row.Expired;
+                mSumExpiredDeadline += row.Expired;
             }
 
             return expiredDeadlineFormDataSet.ExpiredDeadlines;

@@ -55,7 +55,7 @@ namespace DeadlineMonitoringTray
             // respond during this wait.
             System.Threading.Thread.Sleep(5000);
             
-            CheckExpiredHeadlines();
+            CheckExpiredDeadlines();
         }
 
         protected override void OnLoad(EventArgs e)
@@ -67,7 +67,7 @@ namespace DeadlineMonitoringTray
         private void InitTrayIcon()
         {
             trayIcon = new NotifyIcon();
-            // Starts in the "no overdue deadline" state until CheckExpiredHeadlines has run.
+            // Starts in the "no overdue deadline" state until CheckExpiredDeadlines has run.
             trayIcon.Text = "Nincs lejárt szerződés határidő";
             trayIcon.Icon = Properties.Resources.ContractTray_Ok;
             trayIcon.ContextMenu = trayMenu;
@@ -175,25 +175,25 @@ namespace DeadlineMonitoringTray
             Close();
         }
 
-        #region CheckExpiredHeadlines
+        #region CheckExpiredDeadlines
         /// <summary>
         /// Runs once at startup and looks only at deadlines already expired today (pWillExpire
         /// false, both dates today).
         /// </summary>
-        private void CheckExpiredHeadlines()
+        private void CheckExpiredDeadlines()
         {
             FillExpiredDeadlines fillExpiredDeadlines = new FillExpiredDeadlines();
             fillExpiredDeadlines.Fill(row.UserId, false, DateTime.Today, DateTime.Today);
-            int sumExpiredHeadline = fillExpiredDeadlines.SumExpiredHeadline;
+            int sumExpiredDeadline = fillExpiredDeadlines.SumExpiredDeadline;
             // Zero, or an unconfigured connection where Fill returns null, both show the OK icon.
-            if (sumExpiredHeadline > 0)
+            if (sumExpiredDeadline > 0)
             {
                 trayIcon.Icon = Properties.Resources.ContractTray_Expired;
-                trayIcon.BalloonTipTitle = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredHeadline.ToString());
+                trayIcon.BalloonTipTitle = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredDeadline.ToString());
                 trayIcon.BalloonTipText = "Ide kattintva megtekinthető a lejárt határidő(k) fajtája és száma";
                 // The balloon stays up for 30000 ms, i.e. 30 seconds.
                 trayIcon.ShowBalloonTip(30000);
-                trayIcon.Text = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredHeadline.ToString());
+                trayIcon.Text = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredDeadline.ToString());
             }
             else
             {

@@ -244,7 +244,7 @@ namespace DeadlineMonitoringTray.Tests
                 .Rows.Cast<DataRow>().Single(r => (int)r["DeadlineType"] == 61)["Expired"];
 
             Assert.Equal(new[] { 2, 1, 1 }, new[] { contractCount(0, false), contractCount(1, false), contractCount(2, false) });
-            Assert.Equal(1, fill.SumExpiredHeadline);
+            Assert.Equal(1, fill.SumExpiredDeadline);
             Assert.Equal(new[] { 2, 1, 1 }, new[] { contractCount(0, true), contractCount(1, true), contractCount(2, true) });
             Assert.DoesNotContain(10, fill.Fill(0, false, calendarDate, expireDate).Rows.Cast<DataRow>().Select(r => (int)r["DeadlineType"]));
             Assert.Equal(Kinds.Count - 1, fill.Fill(0, false, calendarDate, expireDate).Rows.Count);
