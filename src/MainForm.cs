@@ -189,11 +189,11 @@ namespace DeadlineMonitoringTray
             if (sumExpiredDeadline > 0)
             {
                 trayIcon.Icon = Properties.Resources.ContractTray_Expired;
-                trayIcon.BalloonTipTitle = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredDeadline.ToString());
+                trayIcon.BalloonTipTitle = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredDeadline);
                 trayIcon.BalloonTipText = "Ide kattintva megtekinthető a lejárt határidő(k) fajtája és száma";
                 // The balloon stays up for 30000 ms, i.e. 30 seconds.
                 trayIcon.ShowBalloonTip(30000);
-                trayIcon.Text = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredDeadline.ToString());
+                trayIcon.Text = string.Format("Programrendszerhez {0} lejárt határidő tartozik!", sumExpiredDeadline);
             }
             else
             {
