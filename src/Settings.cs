@@ -237,16 +237,28 @@ namespace DeadlineMonitoringTray
     //Felhasző nevének megadása
     private String GetUserName()
     {
-      ConnectionConfig connectionConfig = new ConnectionConfig();
-      // The connection comes from ConnectionConfig, not from the values currently typed in the
-      // dialog, so the lookup uses the previously configured database.
-      SqlConnection Conn = connectionConfig.GetConnection();
-      Conn.Open();
+      SqlConnectionStringBuilder Build = new SqlConnectionStringBuilder();
+      // The name is looked up in the server and catalog currently typed in the dialog, the ones the
+      // login check was given; a database that cannot be opened yields no user row.
+      Build.DataSource = serverEdit.Value.ToString();
+      Build.InitialCatalog = catalogEdit.Value.ToString();
+      Build.ConnectTimeout = 300;
+      Build.UserID = "<db-user>";
+      Build.Password = "<db-password>";
+      SqlConnection Conn = new SqlConnection(Build.ConnectionString);
 
-      contoUserTableAdapter.Connection = Conn;
-      // ClearBeforeFill is set on the adapter, so each call replaces earlier results and only the
-      // row for the current user id remains.
-      contoUserTableAdapter.Fill(settingDataSet.ContoUser, row.UserId);
+      try
+      {
+        Conn.Open();
+        contoUserTableAdapter.Connection = Conn;
+        // ClearBeforeFill is set on the adapter, so each call replaces earlier results and only the
+        // row for the current user id remains.
+        contoUserTableAdapter.Fill(settingDataSet.ContoUser, row.UserId);
+      }
+      catch
+      {
+        settingDataSet.ContoUser.Clear();
+      }
       Conn.Close();
 
       if (settingDataSet.ContoUser.Rows.Count > 0)

@@ -183,16 +183,16 @@ namespace DeadlineMonitoringTray.Tests
         {
             string catalog = database.UseNewCatalog();
             StandInDatabase.Execute("INSERT INTO [dbo].[ContoUser] (Id, FullName) VALUES (@p0, @p1)", 7, "Kovács Anna");
+            // A first configuration: nothing is saved yet, so the sign-in's name comes from the
+            // server and catalog typed in the dialog.
+            File.Delete(FormDriver.SettingsFile);
             Settings settings = new Settings();
             settings.Show();
             FormDriver.WaitFor(() => FormDriver.Get<bool>(settings, "isLoaded"));
             Button connectionTestBtn = FormDriver.Get<Button>(settings, "ConnectionTestBtn");
             TextEdit catalogEdit = FormDriver.Get<TextEdit>(settings, "catalogEdit");
-
-            Assert.Equal(new[] { "Adatbázis azonosítás sikeres!" }, FormDriver.AnswerMessageBoxes(connectionTestBtn.PerformClick));
-            Assert.Equal(0, database.OpenConnections());
-            catalogEdit.Value = "NoSuchCatalog";
-            Assert.Equal(new[] { "Hibás adatbázis azonosítás!" }, FormDriver.AnswerMessageBoxes(connectionTestBtn.PerformClick));
+            FormDriver.Get<TextEdit>(settings, "serverEdit").Value = database.ServerName;
+            catalogEdit.Value = catalog;
 
             RadioButton selectedUser = FormDriver.Get<RadioButton>(settings, "SelectedUserRadioBtn");
             FormDriver.WhileModal<Form>(() => selectedUser.Checked = true, signIn =>
@@ -203,9 +203,14 @@ namespace DeadlineMonitoringTray.Tests
             Assert.Equal("Kovács Anna", selectedUser.Text);
             Assert.Equal(0, database.OpenConnections());
 
+            Assert.Equal(new[] { "Adatbázis azonosítás sikeres!" }, FormDriver.AnswerMessageBoxes(connectionTestBtn.PerformClick));
+            Assert.Equal(0, database.OpenConnections());
+            catalogEdit.Value = "NoSuchCatalog";
+            Assert.Equal(new[] { "Hibás adatbázis azonosítás!" }, FormDriver.AnswerMessageBoxes(connectionTestBtn.PerformClick));
+
             Assert.Equal(new[] { "Hibás adatbázis azonosítás!" }, FormDriver.AnswerMessageBoxes(((Button)settings.AcceptButton).PerformClick));
             Assert.False(settings.IsDisposed);
-            Assert.Equal(catalog, LoadSetting.Load(new SettingParamDataSet()).CatalogName);
+            Assert.Equal(string.Empty, LoadSetting.Load(new SettingParamDataSet()).CatalogName);
 
             catalogEdit.Value = catalog;
             ((Button)settings.AcceptButton).PerformClick();
